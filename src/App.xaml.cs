@@ -15,12 +15,11 @@ namespace WpfApplication7
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public static void Main()
         {
-// WPF requires the STA thread declared on Main.
-App app = new App();
-// Sets StartupUri so Run opens ScoreListView.
-app.InitializeComponent();
-app.Run();
-        
+            // WPF requires the STA thread declared on Main.
+            App app = new App();
+            // Sets StartupUri so Run opens ScoreListView.
+            app.InitializeComponent();
+            app.Run();
         }
     }
 }
